@@ -11,12 +11,12 @@ namespace FME.Localization.Foundation.Implementation
         public ru_Localization() :
             base()
         {
-            // Setting DummyMember forces each class's static constructor to run, so all Russian
+            // Creating one instance of each text set runs its static constructor, so all Russian
             // texts are in place as soon as this language is chosen.
-            LocalizedApp.DummyMember = true;
-            _Common.DummyMember = true;
-            _Dialog.DummyMember = true;
-            _View.DummyMember = true;
+            new LocalizedApp();
+            new _Common();
+            new _Dialog();
+            new _View();
         }
     }
 }
