@@ -27,8 +27,9 @@ public class RussianTests
         Assert.Equal("Вы используете предварительный выпуск Fusion Media Explorer.\nОбратитесь на веб-сайт LANLETRA за обновленной информацией: http://sites.vendor.example/media-explorer.aspx", Common.PrereleaseNoUpdateSupport_);
         Assert.Equal("Параметры", Dialog.Settings_Title_);
         Assert.Equal("Воспроизведение", View.Play_);
-        Assert.Equal(5 + 598 + 14 + 40, AllTexts().Length);
-        Assert.Empty(AllTexts().Where(t => t.Value == null).Select(t => t.Name));
+        var texts = AllTexts();
+        Assert.Equal(5 + 598 + 14 + 40, texts.Length);
+        Assert.Empty(texts.Where(t => t.Value == null).Select(t => t.Name));
     }
 
     [Fact]
