@@ -20,7 +20,7 @@ namespace FME.Localization.Foundation.Implementation
     /// Contains application wide localized resources.
     /// </summary>
     internal sealed class LocalizedApp :
-        FME.Localization.Foundation.Private.App
+        App
     {
         #region Constructors
 

@@ -6,7 +6,7 @@ namespace FME.Localization.Foundation.Implementation
     /// Holds only the Russian strings. It assigns members inherited from Common and adds no members
     /// of its own.
     /// </summary>
-    sealed class _Common : FME.Localization.Foundation.Private.Common
+    sealed class _Common : Common
     {
         /// <summary>
         /// A static constructor runs once, before _Common is first used, so each string is fixed
